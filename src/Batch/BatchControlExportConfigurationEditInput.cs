@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Abp.Runtime.Validation;
-using Peltafen.Compliance.Utils;
 
 namespace Peltafen.Compliance.LdiModule.Batch
 {

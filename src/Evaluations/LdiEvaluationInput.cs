@@ -29,13 +29,13 @@ namespace Peltafen.Compliance.LdiModule.Evaluations
             // A missing system result becomes the MatchResult name for -1; if no member has that
             // value, GetName returns null.
             if (SearchedSystemResult == null)
-                SearchedSystemResult = Enum.GetName(typeof(MatchResult), -1);
+                SearchedSystemResult = System.Enum.GetName(typeof(MatchResult), -1);
             SearchedEvaluationResult = SearchedEvaluationResult.TrimAndToNull();
 
             // A missing evaluation result becomes the name of the EvaluationResultType member with
             // value 0.
             if (SearchedEvaluationResult == null)
-                SearchedEvaluationResult = Enum.GetName(typeof(EvaluationResultType), 0);
+                SearchedEvaluationResult = System.Enum.GetName(typeof(EvaluationResultType), 0);
 
             // A null id list becomes { -1 }, which callers can read as "no user filter"; an empty
             // array is kept as it is.

@@ -1,0 +1,8 @@
+namespace Peltafen.Compliance.LdiModule.Alerts
+{
+    public enum MatchKind
+    {
+        Include,
+        Exclude
+    }
+}

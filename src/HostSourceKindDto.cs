@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.LdiModule
+{
+    public class HostSourceKindDto
+    {
+    }
+}

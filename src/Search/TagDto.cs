@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.LdiModule.Search
+{
+    public class TagDto
+    {
+    }
+}

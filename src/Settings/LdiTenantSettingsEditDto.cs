@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.LdiModule.Settings
+{
+    public class LdiTenantSettingsEditDto
+    {
+    }
+}

@@ -1,0 +1,10 @@
+// The wider application's type, kept here with only what this library uses.
+namespace Peltafen.Compliance.Agent
+{
+    public enum ScheduleKind
+    {
+        Daily,
+        Weekly,
+        Monthly
+    }
+}

@@ -1,0 +1,7 @@
+// The wider application's type, kept here with only what this library uses.
+namespace Peltafen.Compliance.Data.Segments
+{
+    public class Segment
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// The wider application's type, kept here with only what this library uses.
+namespace Peltafen.Compliance.Enum.Ldi
+{
+    public enum SystemPossibleMatchType
+    {
+        Posible,
+        Positive
+    }
+}
