@@ -23,7 +23,7 @@ namespace Peltafen.Compliance.LdiModule.SearchEngines
         /// </summary>
         public override void Write(Utf8JsonWriter writer, SourcesSearchTerms value, JsonSerializerOptions options)
         {
-            writer.WriteStringValue(string.Join("", value.Sources));
+            writer.WriteStringValue(string.Join("", value.Sources ?? Array.Empty<HostSourceDto>()));
         }
     }
 }
