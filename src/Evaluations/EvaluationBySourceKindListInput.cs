@@ -48,9 +48,9 @@ namespace Peltafen.Compliance.LdiModule.Evaluations
             // An empty SystemResult, or one that matches no SystemPossibleMatchType member name
             // exactly (case-sensitive), is replaced by the first value the enum returns, so the
             // query always carries a valid name.
-            if (string.IsNullOrWhiteSpace(SystemResult) || !System.Enum.GetValues(typeof(SystemPossibleMatchType)).Cast<SystemPossibleMatchType>().Any(x => x.ToString() == SystemResult)) {
+            if (string.IsNullOrWhiteSpace(SystemResult) || !System.Enum.GetValues<SystemPossibleMatchType>().Any(x => x.ToString() == SystemResult)) {
 
-                SystemResult = System.Enum.GetValues(typeof(SystemPossibleMatchType)).Cast<SystemPossibleMatchType>().First().ToString();
+                SystemResult = System.Enum.GetValues<SystemPossibleMatchType>().First().ToString();
 
             }
 
