@@ -35,7 +35,7 @@ namespace Peltafen.Compliance.LdiModule.Evaluations
             // A missing evaluation result becomes the name of the EvaluationResultType member with
             // value 0.
             if (SearchedEvaluationResult == null)
-                SearchedEvaluationResult = System.Enum.GetName(typeof(EvaluationResultType), 0);
+                SearchedEvaluationResult = System.Enum.GetName(typeof(EvaluationResultType), EvaluationResultType.NotEvaluated);
 
             // A null id list becomes { -1 }, which callers can read as "no user filter"; an empty
             // array is kept as it is.
